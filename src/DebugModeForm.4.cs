@@ -3,9 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GapDriver;
-using GapDriver.Register;
 using UIControls;
-using IBUUI.Utils;
 
 namespace GUI
 {

@@ -1005,7 +1005,7 @@ namespace GUI
         /// This is one combo box entry: the text shown to the user and the raw register field value
         /// it stands for. ToString supplies the displayed text.
         /// </summary>
-        public struct myListItem
+        public class myListItem
         {
             public string Label;
             public byte Value;
