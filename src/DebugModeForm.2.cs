@@ -525,15 +525,18 @@ namespace GUI
 
         private void DebugModeForm_Load(object sender, EventArgs e)
         {
+            _board.SDStatusSet += new EventHandler(_board_SDStatusSet);
+            _board.CRCCheckFail += new EventHandler(_board_CRCCheckFail);
         }
         private void DebugModeForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            _board.SDStatusSet -= new EventHandler(_board_SDStatusSet);
+            _board.CRCCheckFail -= new EventHandler(_board_CRCCheckFail);
         }
 
         #region Event Handlers
         /// <summary>
-        /// The LED is only ever set here. Nothing in this form turns it off again, so it stays lit
-        /// after the first CRC failure.
+        /// The LED is only ever set here, and stays lit until the user clicks it.
         /// </summary>
         private void _board_CRCCheckFail(object sender, EventArgs e)
         {

@@ -414,12 +414,21 @@ namespace GUI
             CRC2Num.Value = CRCGenerator.iCRC((byte)b2Num.Value, CRCGenerator.CRC((byte)b1Num.Value));
         }
 
+        /// <summary>
+        /// The bytes and CRCs are sent as they stand in their boxes, so a CRC typed over by the
+        /// user goes out as typed. Like WriteReg, nothing is sent while the board is not
+        /// initialized.
+        /// </summary>
         private void send1byteBtn_Click(object sender, EventArgs e)
         {
+            if (_board.Initialized)
+                _board.SendBytes((int)seldevNum.Value, new byte[] { (byte)b1Num.Value, (byte)CRC1Num.Value });
         }
 
         private void send2bytesBtn_Click(object sender, EventArgs e)
         {
+            if (_board.Initialized)
+                _board.SendBytes((int)seldevNum.Value, new byte[] { (byte)b1Num.Value, (byte)CRC1Num.Value, (byte)b2Num.Value, (byte)CRC2Num.Value });
         }
 
         protected override void Dispose(bool disposing)

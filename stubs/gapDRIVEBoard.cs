@@ -25,6 +25,7 @@ namespace GapDriver
         public event EventHandler BoardInitOK;
         public event EventHandler BoardDisconnection;
         public event EventHandler SDStatusSet;
+        public event EventHandler CRCCheckFail;
 
         public gapDRIVEBoard()
         {
@@ -83,6 +84,26 @@ namespace GapDriver
             WriteReg(dev, _STATUS1, 0);
             WriteReg(dev, _STATUS2, 0);
             WriteReg(dev, _STATUS3, (byte)(ReadReg(dev, _STATUS3) & _CFG));
+        }
+
+        /// <summary>
+        /// Sends bytes to chip dev, each followed by its CRC. The chip checks each CRC as
+        /// CRCGenerator.iCRC of its byte, seeded with the CRC of the byte before it, and a
+        /// mismatch raises CRCCheckFail. The stand-in does not act on the commands.
+        /// </summary>
+        public void SendBytes(int dev, byte[] bytes)
+        {
+            if (Chip(dev) == null) return;
+            byte seed = 0xFF;
+            for (int i = 0; i + 1 < bytes.Length; i += 2)
+            {
+                if (bytes[i + 1] != CRCGenerator.iCRC(bytes[i], seed))
+                {
+                    if (CRCCheckFail != null) CRCCheckFail(this, EventArgs.Empty);
+                    return;
+                }
+                seed = CRCGenerator.CRC(bytes[i], seed);
+            }
         }
 
         /// <summary>
