@@ -42,34 +42,46 @@ namespace GUI.Tests
 
         /// <summary>
         /// Runs act and answers the dialogs it opens, one answer each in order: a message box
-        /// by the text of the button to click, a file dialog by the path to type. Returns the
-        /// captions of the dialogs answered.
+        /// by the text of the button to click, a file dialog by the path to type. A dialog past
+        /// the answers is cancelled, and fails the test. Returns the captions of the dialogs.
         /// </summary>
         public static List<string> Answering(Action act, params string[] answers)
         {
             var captions = new List<string>();
+            Form pending = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog == null || captions.Count == answers.Length) return;
-                string answer = answers[captions.Count];
+                // The newest dialog is answered, after this tick returns, so that a dialog it
+                // opens in turn is answered too.
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || dialog == pending) return;
+                pending = dialog;
                 captions.Add(dialog.Text);
-                List<Control> all = Descendants(dialog).ToList();
-                ComboBox fileName = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
-                if (fileName != null)
-                {
-                    fileName.Text = answer;
-                    all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-                }
-                else
-                    all.OfType<Button>().First(b => b.Text.Replace("&", "") == answer).PerformClick();
+                string answer = (captions.Count <= answers.Length) ? answers[captions.Count - 1] : null;
+                dialog.BeginInvoke(new Action(() => { Answer(dialog, answer); pending = null; }));
             };
             timer.Start();
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
             Assert.Equal(answers.Length, captions.Count);
             return captions;
+        }
+
+        static void Answer(Form dialog, string answer)
+        {
+            List<Control> all = Descendants(dialog).ToList();
+            List<Button> buttons = all.OfType<Button>().ToList();
+            ComboBox fileName = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            if (answer == null)
+                (buttons.FirstOrDefault(b => b.Text == "Cancel") ?? buttons.First()).PerformClick();
+            else if (fileName != null)
+            {
+                fileName.Text = answer;
+                buttons.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }
+            else
+                buttons.First(b => b.Text.Replace("&", "") == answer).PerformClick();
         }
 
         static IEnumerable<Control> Descendants(Control c)
