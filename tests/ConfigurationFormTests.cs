@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using GapDriver;
@@ -25,7 +26,7 @@ namespace GUI.Tests
 
         static byte CFG1(gapDRIVEBoard board, int dev) { return board.ReadReg(dev, (byte)STGAP1AS.CFG1); }
         static CheckBox Box(Form form, string name) { return Ui.Get<CheckBox>(form, name); }
-        static void Apply(Form form, params string[] answers) { Ui.Answering(() => Ui.Click(form, "applyCfgBtn"), answers); }
+        static List<string> Apply(Form form, params string[] answers) { return Ui.Answering(() => Ui.Click(form, "applyCfgBtn"), answers); }
 
         static readonly string[] Links = { "generalCfgLinkChk", "twoltoCfgLinkChk", "senseCfgLinkChk", "desatCfgLinkChk", "supplyCfgLinkChk", "diagsCfgLinkChk", "testCfgLinkChk" };
         static void AssertEnabled(Form form, bool dev2, bool board)
@@ -178,11 +179,11 @@ namespace GUI.Tests
             using (var form = Ui.Show(new configurationForm(board)))
             {
                 Box(form, "crcChk").Checked = false;
-                Assert.Equal(new[] { "Force shutdown" }, Ui.Answering(() => Ui.Click(form, "applyCfgBtn"), "Cancel"));
+                Assert.Equal(new[] { "Force shutdown" }, Apply(form, "Cancel"));
                 Assert.False(board.SD);
                 Assert.Equal(0x99, CFG1(board, 1));
 
-                Assert.Equal(new[] { "Force shutdown", "Ralease shutdown" }, Ui.Answering(() => Ui.Click(form, "applyCfgBtn"), "OK", "Yes"));
+                Assert.Equal(new[] { "Force shutdown", "Ralease shutdown" }, Apply(form, "OK", "Yes"));
                 Assert.False(board.SD);
                 Assert.Equal(0x19, CFG1(board, 1));
                 Assert.Equal(0x19, CFG1(board, 2));
