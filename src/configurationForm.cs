@@ -231,10 +231,8 @@ namespace GUI
                 dev2RBtn.Enabled = true;
                 _dualDev = true;
 
-                // Device 1 is read before device 2. The controls therefore end up showing device
-                // 2's values while the device 1 button is the one selected.
-                ReadConfiguration(1, initialized);
                 ReadConfiguration(2, initialized);
+                ReadConfiguration(1, initialized);
 
                 generalCfgLinkChk.Enabled = true;
                 twoltoCfgLinkChk.Enabled = true;

@@ -62,10 +62,10 @@ namespace GUI.Tests
                 Assert.True(Ui.Get<CheckedListBox>(form, "diag2ChkList").Enabled);
                 Assert.Equal("800 ns", Ui.Selected(form, "dtCBox"));
                 Assert.Equal("50 ns", Ui.Selected(form, "infilterCBox"));
-                // CFG2: device 2 is read last, so its 0x00 shows.
-                Assert.Equal("100 mV", Ui.Selected(form, "senseThCBox"));
-                Assert.Equal("250 μA", Ui.Selected(form, "desatCurCBox"));
-                Assert.Equal("3 V", Ui.Selected(form, "desatThCBox"));
+                // CFG2 0xAB: chip 1's, not chip 2's 0x00.
+                Assert.Equal("250 mV", Ui.Selected(form, "senseThCBox"));
+                Assert.Equal("500 μA", Ui.Selected(form, "desatCurCBox"));
+                Assert.Equal("6 V", Ui.Selected(form, "desatThCBox"));
                 // CFG3 0x39
                 Assert.Equal("8.5 V", Ui.Selected(form, "twoltoThCBox"));
                 Assert.Equal("4 μs", Ui.Selected(form, "twoltoTimeCBox"));
@@ -86,6 +86,9 @@ namespace GUI.Tests
                 // DIAG1 0x81, DIAG2 0x40
                 Assert.Equal(new[] { 0, 7 }, Checked(form, "diag1ChkList"));
                 Assert.Equal(new[] { 1 }, Checked(form, "diag2ChkList"));
+
+                Apply(form, "OK", "No");
+                Assert.Equal(0xAB, board.ReadReg(1, (byte)STGAP1AS.CFG2));
             }
         }
 
