@@ -277,125 +277,124 @@ namespace GUI
 
         private void CFG1TxtBox_TextChanged(object sender, EventArgs e)
         {           
-            // Convert.ToByte with base 2 throws on an empty string or on more than eight digits
-            // that overflow a byte, so clearing the box or typing a ninth significant bit raises
-            // an exception from this handler. The same holds for every binary text handler below.
-            CFG1 = Convert.ToByte(CFG1TxtBox.Text, 2);
+            // A leading "0" lets an emptied box read as 0; MaxLength keeps the digits to eight.
+            // The same holds for every binary text handler below.
+            CFG1 = Convert.ToByte("0" + CFG1TxtBox.Text, 2);
         }
 
         private void CFG2TxtBox_TextChanged(object sender, EventArgs e)
         {
-            CFG2 = Convert.ToByte(CFG2TxtBox.Text, 2);
+            CFG2 = Convert.ToByte("0" + CFG2TxtBox.Text, 2);
         }
 
         private void CFG3TxtBox_TextChanged(object sender, EventArgs e)
         {
-            CFG3 = Convert.ToByte(CFG3TxtBox.Text, 2);
+            CFG3 = Convert.ToByte("0" + CFG3TxtBox.Text, 2);
         }
 
         private void CFG4TxtBox_TextChanged(object sender, EventArgs e)
         {
-            CFG4 = Convert.ToByte(CFG4TxtBox.Text, 2);
+            CFG4 = Convert.ToByte("0" + CFG4TxtBox.Text, 2);
         }
 
         private void CFG5TxtBox_TextChanged(object sender, EventArgs e)
         {
-            CFG5 = Convert.ToByte(CFG5TxtBox.Text, 2);
+            CFG5 = Convert.ToByte("0" + CFG5TxtBox.Text, 2);
         }
 
         private void STATUS1TxtBox_TextChanged(object sender, EventArgs e)
         {
-            STATUS1 = Convert.ToByte(STATUS1TxtBox.Text, 2);
+            STATUS1 = Convert.ToByte("0" + STATUS1TxtBox.Text, 2);
         }
 
         private void STATUS2TxtBox_TextChanged(object sender, EventArgs e)
         {
-            STATUS2 = Convert.ToByte(STATUS2TxtBox.Text, 2);
+            STATUS2 = Convert.ToByte("0" + STATUS2TxtBox.Text, 2);
         }
 
         private void STATUS3TxtBox_TextChanged(object sender, EventArgs e)
         {
-            STATUS3 = Convert.ToByte(STATUS3TxtBox.Text, 2);
+            STATUS3 = Convert.ToByte("0" + STATUS3TxtBox.Text, 2);
         }
 
         private void TEST1TxtBox_TextChanged(object sender, EventArgs e)
         {
-            TEST1 = Convert.ToByte(TEST1TxtBox.Text, 2);
+            TEST1 = Convert.ToByte("0" + TEST1TxtBox.Text, 2);
         }
 
         private void DIAG1TxtBox_TextChanged(object sender, EventArgs e)
         {
-            DIAG1 = Convert.ToByte(DIAG1TxtBox.Text, 2);
+            DIAG1 = Convert.ToByte("0" + DIAG1TxtBox.Text, 2);
         }
 
         private void DIAG2TxtBox_TextChanged(object sender, EventArgs e)
         {
-            DIAG2 = Convert.ToByte(DIAG2TxtBox.Text, 2);
+            DIAG2 = Convert.ToByte("0" + DIAG2TxtBox.Text, 2);
         }
 
         private void TSCTR_LVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TSCTR_LV = Convert.ToByte(TSCTR_LVTxtBox.Text, 2);
+            TSCTR_LV = Convert.ToByte("0" + TSCTR_LVTxtBox.Text, 2);
         }
 
         private void TRCNT_LVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRCNT_LV = Convert.ToByte(TRCNT_LVTxtBox.Text, 2);
+            TRCNT_LV = Convert.ToByte("0" + TRCNT_LVTxtBox.Text, 2);
         }
 
         private void TSCTR_LV_TMTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TSCTR_LV_TM = Convert.ToByte(TSCTR_LV_TMTxtBox.Text, 2);
+            TSCTR_LV_TM = Convert.ToByte("0" + TSCTR_LV_TMTxtBox.Text, 2);
         }
 
         private void TRCNT_LV_TMTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRCNT_LV_TM = Convert.ToByte(TRCNT_LV_TMTxtBox.Text, 2);
+            TRCNT_LV_TM = Convert.ToByte("0" + TRCNT_LV_TMTxtBox.Text, 2);
         }
 
         private void TRIM1_LVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRIM1_LV = Convert.ToByte(TRIM1_LVTxtBox.Text, 2);
+            TRIM1_LV = Convert.ToByte("0" + TRIM1_LVTxtBox.Text, 2);
         }
 
         private void TRIM2_LVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRIM2_LV = Convert.ToByte(TRIM2_LVTxtBox.Text, 2);
+            TRIM2_LV = Convert.ToByte("0" + TRIM2_LVTxtBox.Text, 2);
         }
 
         private void DLLTxtBox_TextChanged(object sender, EventArgs e)
         {
-            DLL = Convert.ToByte(DLLTxtBox.Text, 2);
+            DLL = Convert.ToByte("0" + DLLTxtBox.Text, 2);
         }
 
         private void COMM_LVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            COMM_LV = Convert.ToByte(COMM_LVTxtBox.Text, 2);
+            COMM_LV = Convert.ToByte("0" + COMM_LVTxtBox.Text, 2);
         }
 
         private void TSCTR_HVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TSCTR_HV = Convert.ToByte(TSCTR_HVTxtBox.Text, 2);
+            TSCTR_HV = Convert.ToByte("0" + TSCTR_HVTxtBox.Text, 2);
         }
 
         private void TRCNT_HVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRCNT_HV = Convert.ToByte(TRCNT_HVTxtBox.Text, 2);
+            TRCNT_HV = Convert.ToByte("0" + TRCNT_HVTxtBox.Text, 2);
         }
 
         private void TRIM1_HVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRIM1_HV = Convert.ToByte(TRIM1_HVTxtBox.Text, 2);
+            TRIM1_HV = Convert.ToByte("0" + TRIM1_HVTxtBox.Text, 2);
         }
 
         private void TRIM2_HVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            TRIM2_HV = Convert.ToByte(TRIM2_HVTxtBox.Text, 2);
+            TRIM2_HV = Convert.ToByte("0" + TRIM2_HVTxtBox.Text, 2);
         }
 
         private void COMM_HVTxtBox_TextChanged(object sender, EventArgs e)
         {
-            COMM_HV = Convert.ToByte(COMM_HVTxtBox.Text, 2);
+            COMM_HV = Convert.ToByte("0" + COMM_HVTxtBox.Text, 2);
         }
 
         private void b1Num_ValueChanged(object sender, EventArgs e)

@@ -965,12 +965,13 @@ namespace GUI
             {
                 try
                 {
-                    // Any I/O failure is shown as a message. In that case the stream is not closed
-                    // explicitly.
-                    System.IO.BinaryWriter _bw = new System.IO.BinaryWriter(saveCfgFileDialog.OpenFile());
-                    _bw.Write(_devSetup[_selectedDev - 1].toByteArray());
-                    _bw.Flush();
-                    _bw.Close();
+                    // Any I/O failure is shown as a message, and the using closes the stream.
+                    using (System.IO.BinaryWriter _bw = new System.IO.BinaryWriter(saveCfgFileDialog.OpenFile()))
+                    {
+                        _bw.Write(_devSetup[_selectedDev - 1].toByteArray());
+                        _bw.Flush();
+                        _bw.Close();
+                    }
                 }
                 catch (Exception exc)
                 { MessageBox.Show(string.Format("Error writing configuration: {0}", exc.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
@@ -982,12 +983,15 @@ namespace GUI
             {
                 try
                 {
-                    System.IO.BinaryReader _br = new System.IO.BinaryReader(openCfgFileDialog.OpenFile());
-                    // At most 8 bytes are read. A shorter file yields a shorter array, which is
-                    // passed on as it is, and any exception from fromByteArray is reported like a
-                    // read error.
-                    byte[] _rawSetup = _br.ReadBytes(8);
-                    _br.Close();
+                    byte[] _rawSetup;
+                    using (System.IO.BinaryReader _br = new System.IO.BinaryReader(openCfgFileDialog.OpenFile()))
+                    {
+                        // At most 8 bytes are read. A shorter file yields a shorter array, which is
+                        // passed on as it is, and any exception from fromByteArray is reported like
+                        // a read error.
+                        _rawSetup = _br.ReadBytes(8);
+                        _br.Close();
+                    }
                     _devSetup[_selectedDev - 1].fromByteArray(_rawSetup);
                     // After loading, the controls are refreshed without touching the chip. The
                     // loaded values reach the device only on Apply or OK.

@@ -64,6 +64,10 @@ namespace GUI.Tests
                 Assert.Equal(5, Index(form, "SENSEthCBox"));
                 Assert.Equal(1, Index(form, "DESATcurCBox"));
                 Assert.Equal(3, Index(form, "DESATthCBox"));
+                // Backspace may empty the box, which reads as 0.
+                Bits(form, "CFG2").Text = "";
+                Assert.Equal(0, Index(form, "SENSEthCBox"));
+                Assert.Equal(0, Index(form, "DESATthCBox"));
 
                 foreach (char key in "01\b2a ")
                 {
