@@ -853,13 +853,13 @@ namespace GUI
 			this.RegLabel2.Size = new System.Drawing.Size(38, 13);
 			this.RegLabel2.TabIndex = 0;
 
-			InitializeComponentPart2();
-			InitializeComponentPart3();
-			InitializeComponentPart4();
-			InitializeComponentPart5();
-			InitializeComponentPart6();
-			InitializeComponentPart7();
-			InitializeComponentPart8();
+			InitializeConfigRows();
+			InitializeStatusRows();
+			InitializeDiagRows();
+			InitializeLvTestModeRows();
+			InitializeLvTrimRows();
+			InitializeHvRows();
+			InitializeWindow();
         }
 
     }

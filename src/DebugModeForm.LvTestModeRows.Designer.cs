@@ -12,9 +12,10 @@ namespace GUI
 	public partial class DebugModeForm : Form
 	{
 		/// <summary>
+		/// Lays out the TRCNT LV row, the test-mode views of TSCTR LV and TRCNT LV, and TRIM1 LV.
 		/// Register rows use 12 columns: name, eight 12.5% bit columns, then WR, RD, RST.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeLvTestModeRows()
 		{
 			TRCNTlvRegisterTablePanel.Controls.Add((Control)TRCNT_LVRegRDBtn, 10, 1);
 			TRCNTlvRegisterTablePanel.Controls.Add((Control)TRCNT_LVRegRSTBtn, 11, 1);

@@ -9,7 +9,10 @@ namespace GUI
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart3()
+        /// <summary>
+        /// Lays out the STATUS2, STATUS3 and TEST1 rows.
+        /// </summary>
+        private void InitializeStatusRows()
         {
             this.STATUS1TxtBox.TextChanged += new System.EventHandler(this.STATUS1TxtBox_TextChanged);
             this.STATUS1TxtBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.BinaryTxtBox_KeyPress);

@@ -2,7 +2,11 @@ namespace GUI
 {
   partial class DebugModeForm
   {
-    private void InitializeComponentPart8()
+    /// <summary>
+    /// Lays out the scrolling register map, the test-mode box, the raw SPI bytes, the device
+    /// selector, the CRC error LED and the form itself, then resumes the layouts.
+    /// </summary>
+    private void InitializeWindow()
     {
       // 
       // scollablePanel

@@ -13,7 +13,7 @@ namespace GUI
         /// Builds the TRCNT, TRIM1, TRIM2 and COMM HV rows; each field spans one column per
         /// register bit.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeHvRows()
         {
             this.TRCNThvRegisterTablePanel.Controls.Add(this.RegLabel21, 0, 1);
             this.TRCNThvRegisterTablePanel.Controls.Add(this.TRCNT_HVRegRDBtn, 10, 1);

@@ -9,9 +9,10 @@ namespace GUI
     {
         
         /// <summary>
+        /// Lays out the TRIM1 LV buttons and the TRIM2 LV, DLL, COMM LV and TSCTR HV rows.
         /// Register panels use twelve columns: a label, eight one-bit columns, then WR/RD/RST.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeLvTrimRows()
         {
 
             this.TRIM1_LVRegWRBtn.Click += new System.EventHandler(this.TRIM1_LVRegWRBtn_Click);

@@ -8,9 +8,9 @@ namespace GUI
     public partial class DebugModeForm : Form
     {
         /// <summary>
-        /// Each register row has a name column, eight equal bit columns, then WR/RD/RST buttons.
+        /// Lays out the DIAG1, DIAG2, TSCTR LV and TRCNT LV rows. Each register row has a name column, eight equal bit columns, then WR/RD/RST buttons.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeDiagRows()
         {
             this.SNSCHKChk.Appearance = System.Windows.Forms.Appearance.Button;
             this.SNSCHKChk.AutoSize = true;

@@ -10,10 +10,9 @@ namespace GUI
   public partial class DebugModeForm : System.Windows.Forms.Form
   {
     /// <summary>
-    /// Required method for Designer support - do not modify
-    /// the contents of this method with the code editor.
+    /// Lays out the CFG2 to CFG5 and STATUS1 rows.
     /// </summary>
-    private void InitializeComponentPart2()
+    private void InitializeConfigRows()
     {  
       this.RegLabel2.Text = "CFG2";  
       this.RegLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
