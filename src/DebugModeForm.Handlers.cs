@@ -1,5 +1,3 @@
-#define TRACE
-
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -165,7 +165,7 @@ namespace GUI
                     (COLTCKLvChk.Checked ? 1 << 4 : 0x00) |
                     (REGOFFLvChk.Checked ? 1 << 3 : 0x00) |
                     (BIASOUTLvChk.Checked ? 1 << 2 : 0x00) |
-                    (int)CKOUTLvCBox.SelectedIndex);
+                    CKOUTLvCBox.SelectedIndex);
                 TSCTR_LVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -193,7 +193,7 @@ namespace GUI
                     (OTPREFLvChk.Checked ? 1 << 4 : 0x00) |
                     (LOCKLvChk.Checked ? 1 << 3 : 0x00) |
                     (BURNEnLvChk.Checked ? 1 << 2 : 0x00) |
-                    (int)BANKSelLvCBox.SelectedIndex << 1 |
+                    BANKSelLvCBox.SelectedIndex << 1 |
                     (OTPRESLvChk.Checked ? 1 << 0 : 0x00));
                 TRCNT_LVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
@@ -226,8 +226,8 @@ namespace GUI
                     (BISTEndLed.Value ? 1 << 6 : 0x00) |
                     (CALEnLvTMChk.Checked ? 1 << 5 : 0x00) |
                     (BISTOkLed.Value ? 1 << 4 : 0x00) |
-                    (int)DLLCORNERCBox.SelectedIndex << 2 |
-                    (int)DLLSELCBox.SelectedIndex);
+                    DLLCORNERCBox.SelectedIndex << 2 |
+                    DLLSELCBox.SelectedIndex);
                 TSCTR_LV_TMTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -258,7 +258,7 @@ namespace GUI
                     (OTPREFLvTMChk.Checked ? 1 << 4 : 0x00) |
                     (LOCKLvTMChk.Checked ? 1 << 3 : 0x00) |
                     (BURNEnLvTMChk.Checked ? 1 << 2 : 0x00) |
-                    (int)BANKSelLvTMCBox.SelectedIndex << 1 |
+                    BANKSelLvTMCBox.SelectedIndex << 1 |
                     (OTPRESLvTMChk.Checked ? 1 << 0 : 0x00));
                 TRCNT_LV_TMTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
@@ -304,10 +304,10 @@ namespace GUI
                 // Layout: bits 4-7 hold a number, and bits 3, 2, 1 and 0 each come from a
                 // two-entry list whose index is the bit value.
                 byte val = (byte)((int)CKLvNum.Value << 4 |
-                    (int)P2428LvCBox.SelectedIndex << 3 |
-                    (int)DEBUGInvLvCBox.SelectedIndex << 2 |
-                    (int)OTPSPARELvCBox.SelectedIndex << 1 |
-                    (int)SEALLvCBox.SelectedIndex);
+                    P2428LvCBox.SelectedIndex << 3 |
+                    DEBUGInvLvCBox.SelectedIndex << 2 |
+                    OTPSPARELvCBox.SelectedIndex << 1 |
+                    SEALLvCBox.SelectedIndex);
                 TRIM2_LVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -350,11 +350,11 @@ namespace GUI
                 // lists. Each list's index equals its field value, so item order in a list must
                 // match the field encoding.
                 byte val = (byte)((RSDERRLvCBox.Checked ? 1 << 7 : 0x00) |
-                    (int)WDLvCBox.SelectedIndex << 5 |
-                    (int)CRCDLvCBox.SelectedIndex << 4 |
-                    (int)RSDFRLvCBox.SelectedIndex << 2 |
-                    (int)RSDCNTLvCBox.SelectedIndex << 1 |
-                    (int)COMFrLvCBox.SelectedIndex);
+                    WDLvCBox.SelectedIndex << 5 |
+                    CRCDLvCBox.SelectedIndex << 4 |
+                    RSDFRLvCBox.SelectedIndex << 2 |
+                    RSDCNTLvCBox.SelectedIndex << 1 |
+                    COMFrLvCBox.SelectedIndex);
                 COMM_LVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -376,12 +376,12 @@ namespace GUI
             {
                 // Bits 6-7 and 0-1 are two-bit list fields, so their lists need at least four
                 // entries for every value a read can return. Bits 2-5 are single flags.
-                byte val = (byte)((int)RXTimeoutHvCBox.SelectedIndex << 6 |
+                byte val = (byte)(RXTimeoutHvCBox.SelectedIndex << 6 |
                 (THCKHvChk.Checked ? 1 << 5 : 0x00) |
                 (COLTCKHvChk.Checked ? 1 << 4 : 0x00) |
                 (REGOFFHvChk.Checked ? 1 << 3 : 0x00) |
                 (BIASOUTHvChk.Checked ? 1 << 2 : 0x00) |
-                (int)CKOUTHvCBox.SelectedIndex);
+                CKOUTHvCBox.SelectedIndex);
                 TSCTR_HVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -405,7 +405,7 @@ namespace GUI
                 byte val = (byte)((OTPREFHvChk.Checked ? 1 << 4 : 0x00) |
                     (LOCKHvChk.Checked ? 1 << 3 : 0x00) |
                     (BURNEnHvChk.Checked ? 1 << 2 : 0x00) |
-                    (int)BANKSelHvCBox.SelectedIndex << 1 |
+                    BANKSelHvCBox.SelectedIndex << 1 |
                     (OTPRESHvChk.Checked ? 1 << 0 : 0x00));
                 TRCNT_HVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
@@ -447,8 +447,8 @@ namespace GUI
                 // packed.
                 byte val = (byte)((int)CKHvNum.Value << 4 |
                     (int)SENSEHvNum.Value << 2 |
-                    (int)OTPSPAREHvCBox.SelectedIndex << 1 |
-                    (int)SEALHvCBox.SelectedIndex);
+                    OTPSPAREHvCBox.SelectedIndex << 1 |
+                    SEALHvCBox.SelectedIndex);
                 TRIM2_HVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -466,10 +466,10 @@ namespace GUI
         {
             get
             {
-                byte val = (byte)((int)CRCDHvCBox.SelectedIndex << 4 |
-                    (int)RSDFRHvCBox.SelectedIndex << 2 |
-                    (int)RSDCNTHvCBox.SelectedIndex << 1 |
-                    (int)COMFrHvCBox.SelectedIndex);
+                byte val = (byte)(CRCDHvCBox.SelectedIndex << 4 |
+                    RSDFRHvCBox.SelectedIndex << 2 |
+                    RSDCNTHvCBox.SelectedIndex << 1 |
+                    COMFrHvCBox.SelectedIndex);
                 COMM_HVTxtBox.Text = Convert.ToString(val, 2).PadLeft(8, '0');
                 return val;
             }
@@ -563,9 +563,7 @@ namespace GUI
         /// </summary>
         private void WriteReg(byte addr, byte value)
         {
-            // Initialized is defined on the IBUUIBoard interface, so the board is cast to that
-            // interface before checking it.
-            if (((IBUUniversalInterface.IBUUIBoard)_board).Initialized) _board.WriteReg((int)seldevNum.Value, addr, value);
+            if (_board.Initialized) _board.WriteReg((int)seldevNum.Value, addr, value);
         }
         /// <summary>
         /// When the board is not initialized, this returns 0. A read or reset then clears the
@@ -573,12 +571,12 @@ namespace GUI
         /// </summary>
         private byte ReadReg(byte addr)
         {
-            if (((IBUUniversalInterface.IBUUIBoard)_board).Initialized) return _board.ReadReg((int)seldevNum.Value, addr);
+            if (_board.Initialized) return _board.ReadReg((int)seldevNum.Value, addr);
             return 0x00;
         }
         private void ResetReg(byte addr)
         {
-            if (((IBUUniversalInterface.IBUUIBoard)_board).Initialized) _board.ResetReg((int)seldevNum.Value, addr);
+            if (_board.Initialized) _board.ResetReg((int)seldevNum.Value, addr);
         }
         /// <summary>
         /// Extracts a field of length bits starting at bit position and returns it right-aligned.
@@ -592,8 +590,7 @@ namespace GUI
         {
             uint r = (uint)register;
             uint mask = (UInt32.MaxValue << position) ^ (UInt32.MaxValue << (position + length));
-            int data = (int)(r & mask) >> position;
-            return data;
+            return (int)(r & mask) >> position;
         }
         /// <summary>
         /// Single-bit form that returns 0 or 1. Example: register 0b00100000 with position 5 gives

@@ -187,7 +187,7 @@ namespace GUI
             ((IBUUIBoard)_board).BoardDisconnection += new EventHandler(_board_BoardDisconnection);
             // The form reflects the board state at the moment it opens. Later changes arrive
             // through the two board events.
-            setBoardStatus(((IBUUIBoard)_board).Initialized, ((IBUUIBoardSPI)_board).DeviceCount);
+            setBoardStatus(_board.Initialized, ((IBUUIBoardSPI)_board).DeviceCount);
         }
         /// <summary>
         /// Removing works with a new delegate because delegates compare equal when they have the
@@ -201,7 +201,7 @@ namespace GUI
 
         private void setBoardStatus(bool initialized, int ndev)
         {
-            _dualDev = ((ndev > 1) ? true : false);
+            _dualDev = (ndev > 1);
             // With no board, or with a single chip, the form falls back to device 1 only and
             // disables every link box, so the handlers never write into _devSetup[1] through a
             // link.
@@ -255,12 +255,12 @@ namespace GUI
         /// </summary>
         void _board_BoardInitOK(object sender, EventArgs e)
         { 
-            setBoardStatus(((IBUUIBoard)_board).Initialized, ((IBUUIBoardSPI)_board).DeviceCount); 
+            setBoardStatus(_board.Initialized, ((IBUUIBoardSPI)_board).DeviceCount); 
         }
 
         void _board_BoardDisconnection(object sender, EventArgs e)
         { 
-            setBoardStatus(((IBUUIBoard)_board).Initialized, ((IBUUIBoardSPI)_board).DeviceCount); 
+            setBoardStatus(_board.Initialized, ((IBUUIBoardSPI)_board).DeviceCount); 
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace GUI
             diag2Chk.Checked = (_devSetup[dev - 1].Diag2En == CFG1_DIAG_EN.On);
             sdflagChk.Checked = (_devSetup[dev - 1].SDResetFailures == CFG1_SD_FLAG.Enabled);
             uvlodChk.Checked = (_devSetup[dev - 1].VDDUndervoltage == CFG1_UVLOD.Enabled);
-            crcChk.Checked = ((byte)_devSetup[dev - 1].CRCSPIEn == (byte)CFG1_CRC_SPI.Enabled);
+            crcChk.Checked = (_devSetup[dev - 1].CRCSPIEn == CFG1_CRC_SPI.Enabled);
         }
         private void UpdateFromCFG2(int dev, bool read)
         {
@@ -352,28 +352,28 @@ namespace GUI
 
             // List positions 0 to 7 must match the order of the strings in cbLst and the cases in
             // UpdateDIAG1Setup.
-            diag1ChkList.SetItemChecked(0, ((_devSetup[dev - 1].DIAG1_SPICommunication == DIAGX_SPI_REG.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(1, ((_devSetup[dev - 1].DIAG1_VDDFailure == DIAGX_VDD.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(2, ((_devSetup[dev - 1].DIAG1_UVLO == DIAGX_UVLO.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(3, ((_devSetup[dev - 1].DIAG1_OVLO == DIAGX_OVLO.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(4, ((_devSetup[dev - 1].DIAG1_DESATandSENSE == DIAGX_DESAT_SENSE.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(5, ((_devSetup[dev - 1].DIAG1_ASCandDT == DIAGX_ASC_DT.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(6, ((_devSetup[dev - 1].DIAG1_ThermalShutdown == DIAGX_TSD.Failure) ? true : false));
-            diag1ChkList.SetItemChecked(7, ((_devSetup[dev - 1].DIAG1_ThermalWarning == DIAGX_TWN.Warning) ? true : false));
+            diag1ChkList.SetItemChecked(0, (_devSetup[dev - 1].DIAG1_SPICommunication == DIAGX_SPI_REG.Failure));
+            diag1ChkList.SetItemChecked(1, (_devSetup[dev - 1].DIAG1_VDDFailure == DIAGX_VDD.Failure));
+            diag1ChkList.SetItemChecked(2, (_devSetup[dev - 1].DIAG1_UVLO == DIAGX_UVLO.Failure));
+            diag1ChkList.SetItemChecked(3, (_devSetup[dev - 1].DIAG1_OVLO == DIAGX_OVLO.Failure));
+            diag1ChkList.SetItemChecked(4, (_devSetup[dev - 1].DIAG1_DESATandSENSE == DIAGX_DESAT_SENSE.Failure));
+            diag1ChkList.SetItemChecked(5, (_devSetup[dev - 1].DIAG1_ASCandDT == DIAGX_ASC_DT.Failure));
+            diag1ChkList.SetItemChecked(6, (_devSetup[dev - 1].DIAG1_ThermalShutdown == DIAGX_TSD.Failure));
+            diag1ChkList.SetItemChecked(7, (_devSetup[dev - 1].DIAG1_ThermalWarning == DIAGX_TWN.Warning));
         }
         private void UpdateFromDIAG2(int dev, bool read)
         {
             if (read) { _devSetup[dev - 1].DIAG2 = _board.ReadReg(dev, (byte)STGAP1AS.DIAG2); }
             if (stepbystepCfgChk.Checked) { MessageBox.Show(string.Format("DIAG2 = {0}", _devSetup[dev - 1].DIAG2), string.Format("Device {0}", dev)); }
 
-            diag2ChkList.SetItemChecked(0, ((_devSetup[dev - 1].DIAG2_SPICommunication == DIAGX_SPI_REG.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(1, ((_devSetup[dev - 1].DIAG2_VDDFailure == DIAGX_VDD.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(2, ((_devSetup[dev - 1].DIAG2_UVLO == DIAGX_UVLO.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(3, ((_devSetup[dev - 1].DIAG2_OVLO == DIAGX_OVLO.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(4, ((_devSetup[dev - 1].DIAG2_DESATandSENSE == DIAGX_DESAT_SENSE.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(5, ((_devSetup[dev - 1].DIAG2_ASCandDT == DIAGX_ASC_DT.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(6, ((_devSetup[dev - 1].DIAG2_ThermalShutdown == DIAGX_TSD.Failure) ? true : false));
-            diag2ChkList.SetItemChecked(7, ((_devSetup[dev - 1].DIAG2_ThermalWarning == DIAGX_TWN.Warning) ? true : false));
+            diag2ChkList.SetItemChecked(0, (_devSetup[dev - 1].DIAG2_SPICommunication == DIAGX_SPI_REG.Failure));
+            diag2ChkList.SetItemChecked(1, (_devSetup[dev - 1].DIAG2_VDDFailure == DIAGX_VDD.Failure));
+            diag2ChkList.SetItemChecked(2, (_devSetup[dev - 1].DIAG2_UVLO == DIAGX_UVLO.Failure));
+            diag2ChkList.SetItemChecked(3, (_devSetup[dev - 1].DIAG2_OVLO == DIAGX_OVLO.Failure));
+            diag2ChkList.SetItemChecked(4, (_devSetup[dev - 1].DIAG2_DESATandSENSE == DIAGX_DESAT_SENSE.Failure));
+            diag2ChkList.SetItemChecked(5, (_devSetup[dev - 1].DIAG2_ASCandDT == DIAGX_ASC_DT.Failure));
+            diag2ChkList.SetItemChecked(6, (_devSetup[dev - 1].DIAG2_ThermalShutdown == DIAGX_TSD.Failure));
+            diag2ChkList.SetItemChecked(7, (_devSetup[dev - 1].DIAG2_ThermalWarning == DIAGX_TWN.Warning));
         }
 
         private void crcChk_CheckedChanged(object sender, EventArgs e)
@@ -575,7 +575,7 @@ namespace GUI
         /// </summary>
         private void diag2Chk_CheckedChanged(object sender, EventArgs e)
         {
-            diag2ChkList.Enabled = ((diag2Chk.Checked) ? true : false);
+            diag2ChkList.Enabled = diag2Chk.Checked;
             CFG1_DIAG_EN regV = ((diag2Chk.Checked) ? CFG1_DIAG_EN.On : CFG1_DIAG_EN.Off);
             if (diagsCfgLinkChk.Checked)
             {
@@ -590,16 +590,14 @@ namespace GUI
         /// </summary>
         private void diag1ChkList_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            int idx = e.Index;
-            CheckState newState = e.NewValue;
             if (diagsCfgLinkChk.Checked)
             {
-                UpdateDIAG1Setup(1, idx, newState);
-                UpdateDIAG1Setup(2, idx, newState);
+                UpdateDIAG1Setup(1, e.Index, e.NewValue);
+                UpdateDIAG1Setup(2, e.Index, e.NewValue);
             }
             else 
             { 
-                UpdateDIAG1Setup(_selectedDev, idx, newState); 
+                UpdateDIAG1Setup(_selectedDev, e.Index, e.NewValue); 
             }
         }
         /// <summary>
@@ -641,16 +639,14 @@ namespace GUI
         }
         private void diag2ChkList_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            int idx = e.Index;
-            CheckState newState = e.NewValue;
             if (diagsCfgLinkChk.Checked)
             {
-                UpdateDIAG2Setup(1, idx, newState);
-                UpdateDIAG2Setup(2, idx, newState);
+                UpdateDIAG2Setup(1, e.Index, e.NewValue);
+                UpdateDIAG2Setup(2, e.Index, e.NewValue);
             }
             else 
             { 
-                UpdateDIAG2Setup(_selectedDev, idx, newState); 
+                UpdateDIAG2Setup(_selectedDev, e.Index, e.NewValue); 
             }
         }
         /// <summary>
@@ -775,7 +771,7 @@ namespace GUI
         /// </summary>
         private void WriteConfiguration()
         {
-            if (((IBUUIBoard)_board).Initialized)
+            if (_board.Initialized)
             {
                 // In this code SD == true is the shut-down state; the message refers to it as the
                 // SD line being low. The chip has to be in that state before the writes below. If
@@ -804,27 +800,27 @@ namespace GUI
                 // device. Device 1 is always written; device 2 is written only when two chips were
                 // detected.
                 _board.StartConfig(1);
-                if (exeSTP) { MessageBox.Show(string.Format("StartConfig"), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show("StartConfig", "Device 1"); }
                 // The write order is CFG1 to CFG5, then DIAG1, DIAG2 and TEST1. This is not the
                 // order ReadConfiguration uses, which reads TEST1 last after the DIAGs.
                 _board.WriteReg(1, (byte)STGAP1AS.CFG1, _devSetup[0].CFG1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG1 = {0:X}", _devSetup[0].CFG1), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG1 = {0:X}", _devSetup[0].CFG1), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG2, _devSetup[0].CFG2);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG2 = {0:X}", _devSetup[0].CFG2), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG2 = {0:X}", _devSetup[0].CFG2), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG3, _devSetup[0].CFG3);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG3 = {0:X}", _devSetup[0].CFG3), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG3 = {0:X}", _devSetup[0].CFG3), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG4, _devSetup[0].CFG4);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG4 = {0:X}", _devSetup[0].CFG4), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG4 = {0:X}", _devSetup[0].CFG4), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG5, _devSetup[0].CFG5);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG5 = {0:X}", _devSetup[0].CFG5), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG5 = {0:X}", _devSetup[0].CFG5), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.DIAG1, _devSetup[0].DIAG1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG1 = {0:X}", _devSetup[0].DIAG1), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG1 = {0:X}", _devSetup[0].DIAG1), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.DIAG2, _devSetup[0].DIAG2);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG2 = {0:X}", _devSetup[0].DIAG2), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG2 = {0:X}", _devSetup[0].DIAG2), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.TEST1, _devSetup[0].TEST1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register TEST1 = {0:X}", _devSetup[0].TEST1), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show(string.Format("Write register TEST1 = {0:X}", _devSetup[0].TEST1), "Device 1"); }
                 _board.StopConfig(1);
-                if (exeSTP) { MessageBox.Show(string.Format("StopConfig"), string.Format("Device 1")); }
+                if (exeSTP) { MessageBox.Show("StopConfig", "Device 1"); }
 
                 // Device 2 is written with no step-by-step pauses, even when step-by-step is on.
                 if (_dualDev)
@@ -966,11 +962,9 @@ namespace GUI
                 try
                 {
                     // Any I/O failure is shown as a message, and the using closes the stream.
-                    using (System.IO.BinaryWriter _bw = new System.IO.BinaryWriter(saveCfgFileDialog.OpenFile()))
+                    using (System.IO.BinaryWriter writer = new System.IO.BinaryWriter(saveCfgFileDialog.OpenFile()))
                     {
-                        _bw.Write(_devSetup[_selectedDev - 1].toByteArray());
-                        _bw.Flush();
-                        _bw.Close();
+                        writer.Write(_devSetup[_selectedDev - 1].toByteArray());
                     }
                 }
                 catch (Exception exc)
@@ -983,16 +977,15 @@ namespace GUI
             {
                 try
                 {
-                    byte[] _rawSetup;
-                    using (System.IO.BinaryReader _br = new System.IO.BinaryReader(openCfgFileDialog.OpenFile()))
+                    byte[] rawSetup;
+                    using (System.IO.BinaryReader reader = new System.IO.BinaryReader(openCfgFileDialog.OpenFile()))
                     {
                         // At most 8 bytes are read. A shorter file yields a shorter array, which is
                         // passed on as it is, and any exception from fromByteArray is reported like
                         // a read error.
-                        _rawSetup = _br.ReadBytes(8);
-                        _br.Close();
+                        rawSetup = reader.ReadBytes(8);
                     }
-                    _devSetup[_selectedDev - 1].fromByteArray(_rawSetup);
+                    _devSetup[_selectedDev - 1].fromByteArray(rawSetup);
                     // After loading, the controls are refreshed without touching the chip. The
                     // loaded values reach the device only on Apply or OK.
                     ReadConfiguration(_selectedDev, false);
