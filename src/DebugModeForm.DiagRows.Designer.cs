@@ -729,50 +729,50 @@ namespace GUI
             this.COMMERR2Chk.UseVisualStyleBackColor = true;
             this.COMMERR2Chk.CheckedChanged += new System.EventHandler(this.Enabler_CheckedChanged);
             // 
-            // TSCRTlvRegisterTablePanel
+            // TSCTRlvRegisterTablePanel
             // 
-            this.TSCRTlvRegisterTablePanel.BackColor = System.Drawing.Color.LightCoral;
-            this.TSCRTlvRegisterTablePanel.ColumnCount = 12;
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
-            this.TSCRTlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 51F));
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.RegLabel12, 0, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegRDBtn, 10, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegRSTBtn, 11, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegWRBtn, 9, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label59, 6, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label60, 7, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label62, 5, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label63, 4, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label64, 3, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.CKOUTLvCBox, 7, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.TSCTR_LVTxtBox, 1, 2);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label65, 2, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.label66, 1, 0);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.BIASOUTLvChk, 6, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.REGOFFLvChk, 5, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.COLTCKLvChk, 4, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.CALEnLvChk, 3, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.UNSAFEEnLvChk, 2, 1);
-            this.TSCRTlvRegisterTablePanel.Controls.Add(this.DLLCMPEnLvChk, 1, 1);
-            this.TSCRTlvRegisterTablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TSCRTlvRegisterTablePanel.Location = new System.Drawing.Point(4, 994);
-            this.TSCRTlvRegisterTablePanel.Name = "TSCRTlvRegisterTablePanel";
-            this.TSCRTlvRegisterTablePanel.RowCount = 3;
-            this.TSCRTlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.TSCRTlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.TSCRTlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
-            this.TSCRTlvRegisterTablePanel.Size = new System.Drawing.Size(955, 83);
-            this.TSCRTlvRegisterTablePanel.TabIndex = 95;
+            this.TSCTRlvRegisterTablePanel.BackColor = System.Drawing.Color.LightCoral;
+            this.TSCTRlvRegisterTablePanel.ColumnCount = 12;
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.TSCTRlvRegisterTablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 51F));
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.RegLabel12, 0, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegRDBtn, 10, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegRSTBtn, 11, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.TSCTR_LVRegWRBtn, 9, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label59, 6, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label60, 7, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label62, 5, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label63, 4, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label64, 3, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.CKOUTLvCBox, 7, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.TSCTR_LVTxtBox, 1, 2);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label65, 2, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.label66, 1, 0);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.BIASOUTLvChk, 6, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.REGOFFLvChk, 5, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.COLTCKLvChk, 4, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.CALEnLvChk, 3, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.UNSAFEEnLvChk, 2, 1);
+            this.TSCTRlvRegisterTablePanel.Controls.Add(this.DLLCMPEnLvChk, 1, 1);
+            this.TSCTRlvRegisterTablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TSCTRlvRegisterTablePanel.Location = new System.Drawing.Point(4, 994);
+            this.TSCTRlvRegisterTablePanel.Name = "TSCTRlvRegisterTablePanel";
+            this.TSCTRlvRegisterTablePanel.RowCount = 3;
+            this.TSCTRlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.TSCTRlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.TSCTRlvRegisterTablePanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.TSCTRlvRegisterTablePanel.Size = new System.Drawing.Size(955, 83);
+            this.TSCTRlvRegisterTablePanel.TabIndex = 95;
             // 
             // RegLabel12
             // 
@@ -840,7 +840,7 @@ namespace GUI
             // 
             this.label60.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.label60.AutoSize = true;
-            this.TSCRTlvRegisterTablePanel.SetColumnSpan(this.label60, 2);
+            this.TSCTRlvRegisterTablePanel.SetColumnSpan(this.label60, 2);
             this.label60.Location = new System.Drawing.Point(631, 3);
             this.label60.Name = "label60";
             this.label60.Size = new System.Drawing.Size(170, 13);
@@ -884,7 +884,7 @@ namespace GUI
             // CKOUTLvCBox
             // 
             this.CKOUTLvCBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.TSCRTlvRegisterTablePanel.SetColumnSpan(this.CKOUTLvCBox, 2);
+            this.TSCTRlvRegisterTablePanel.SetColumnSpan(this.CKOUTLvCBox, 2);
             this.CKOUTLvCBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CKOUTLvCBox.FormattingEnabled = true;
             this.CKOUTLvCBox.Items.AddRange(new object[] {
@@ -902,7 +902,7 @@ namespace GUI
             this.TSCTR_LVTxtBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.TSCRTlvRegisterTablePanel.SetColumnSpan(this.TSCTR_LVTxtBox, 8);
+            this.TSCTRlvRegisterTablePanel.SetColumnSpan(this.TSCTR_LVTxtBox, 8);
             this.TSCTR_LVTxtBox.Location = new System.Drawing.Point(103, 61);
             this.TSCTR_LVTxtBox.MaxLength = 8;
             this.TSCTR_LVTxtBox.Name = "TSCTR_LVTxtBox";

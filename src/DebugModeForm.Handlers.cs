@@ -252,17 +252,17 @@ namespace GUI
 
         private void TwoLTOEnChk_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox _chk = (CheckBox)sender;
-            if (_chk.Checked)
+            CheckBox chk = (CheckBox)sender;
+            if (chk.Checked)
             {
                 // The label follows the checkbox state: checked reads "Event", unchecked reads
                 // "Always".
-                _chk.Text = "Event";
+                chk.Text = "Event";
                 
             }
             else
             {
-                _chk.Text = "Always";
+                chk.Text = "Always";
             }
         }
 

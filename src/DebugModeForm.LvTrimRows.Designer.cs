@@ -480,7 +480,7 @@ namespace GUI
             this.COMMRegisterTablePanel.Controls.Add(this.label104, 2, 0);
             this.COMMRegisterTablePanel.Controls.Add(this.label105, 1, 0);
             this.COMMRegisterTablePanel.Controls.Add(this.COMFrLvCBox, 8, 1);
-            this.COMMRegisterTablePanel.Controls.Add(this.RSDERRLvCBox, 1, 1);
+            this.COMMRegisterTablePanel.Controls.Add(this.RSDERRLvChk, 1, 1);
             this.COMMRegisterTablePanel.Controls.Add(this.RSDCNTLvCBox, 7, 1);
             this.COMMRegisterTablePanel.Controls.Add(this.RSDFRLvCBox, 5, 1);
             this.COMMRegisterTablePanel.Controls.Add(this.CRCDLvCBox, 4, 1);
@@ -641,21 +641,21 @@ namespace GUI
             this.COMFrLvCBox.Size = new System.Drawing.Size(82, 21);
             this.COMFrLvCBox.TabIndex = 4;
             // 
-            // RSDERRLvCBox
+            // RSDERRLvChk
             // 
-            this.RSDERRLvCBox.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+            this.RSDERRLvChk.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
                         | AnchorStyles.Left) 
                         | AnchorStyles.Right)));
-            this.RSDERRLvCBox.Appearance = System.Windows.Forms.Appearance.Button;
-            this.RSDERRLvCBox.AutoSize = true;
-            this.RSDERRLvCBox.Location = new System.Drawing.Point(103, 23);
-            this.RSDERRLvCBox.Name = "RSDERRLvCBox";
-            this.RSDERRLvCBox.Size = new System.Drawing.Size(82, 32);
-            this.RSDERRLvCBox.TabIndex = 5;
-            this.RSDERRLvCBox.Text = "Disabled";
-            this.RSDERRLvCBox.TextAlign = ContentAlignment.MiddleCenter;
-            this.RSDERRLvCBox.UseVisualStyleBackColor = true;
-            this.RSDERRLvCBox.CheckedChanged += new System.EventHandler(this.Enabler_CheckedChanged);
+            this.RSDERRLvChk.Appearance = System.Windows.Forms.Appearance.Button;
+            this.RSDERRLvChk.AutoSize = true;
+            this.RSDERRLvChk.Location = new System.Drawing.Point(103, 23);
+            this.RSDERRLvChk.Name = "RSDERRLvChk";
+            this.RSDERRLvChk.Size = new System.Drawing.Size(82, 32);
+            this.RSDERRLvChk.TabIndex = 5;
+            this.RSDERRLvChk.Text = "Disabled";
+            this.RSDERRLvChk.TextAlign = ContentAlignment.MiddleCenter;
+            this.RSDERRLvChk.UseVisualStyleBackColor = true;
+            this.RSDERRLvChk.CheckedChanged += new System.EventHandler(this.Enabler_CheckedChanged);
             // 
             // RSDCNTLvCBox
             // 
@@ -715,49 +715,49 @@ namespace GUI
             this.WDLvCBox.Size = new System.Drawing.Size(170, 21);
             this.WDLvCBox.TabIndex = 4;
             // 
-            // TSCRThvRegisterTablePanel
+            // TSCTRhvRegisterTablePanel
             // 
-            this.TSCRThvRegisterTablePanel.BackColor = System.Drawing.Color.DarkOrange;
-            this.TSCRThvRegisterTablePanel.ColumnCount = 12;
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
-            this.TSCRThvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 51F));
+            this.TSCTRhvRegisterTablePanel.BackColor = System.Drawing.Color.DarkOrange;
+            this.TSCTRhvRegisterTablePanel.ColumnCount = 12;
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 12.5F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 50F));
+            this.TSCTRhvRegisterTablePanel.ColumnStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 51F));
 
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.RegLabel20, 0, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegRDBtn, 10, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegRSTBtn, 11, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegWRBtn, 9, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label112, 6, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label113, 7, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label114, 5, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label115, 4, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.TSCTR_HVTxtBox, 1, 2);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label116, 3, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.CKOUTHvCBox, 7, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.BIASOUTHvChk, 6, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.REGOFFHvChk, 5, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.COLTCKHvChk, 4, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.THCKHvChk, 3, 1);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.label117, 1, 0);
-            this.TSCRThvRegisterTablePanel.Controls.Add(this.RXTimeoutHvCBox, 1, 1);
-            this.TSCRThvRegisterTablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TSCRThvRegisterTablePanel.Location = new System.Drawing.Point(4, 1714);
-            this.TSCRThvRegisterTablePanel.Name = "TSCRThvRegisterTablePanel";
-            this.TSCRThvRegisterTablePanel.RowCount = 3;
-            this.TSCRThvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.TSCRThvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.TSCRThvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
-            this.TSCRThvRegisterTablePanel.Size = new System.Drawing.Size(955, 83);
-            this.TSCRThvRegisterTablePanel.TabIndex = 95;
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.RegLabel20, 0, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegRDBtn, 10, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegRSTBtn, 11, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.TSCTR_HVRegWRBtn, 9, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label112, 6, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label113, 7, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label114, 5, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label115, 4, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.TSCTR_HVTxtBox, 1, 2);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label116, 3, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.CKOUTHvCBox, 7, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.BIASOUTHvChk, 6, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.REGOFFHvChk, 5, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.COLTCKHvChk, 4, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.THCKHvChk, 3, 1);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.label117, 1, 0);
+            this.TSCTRhvRegisterTablePanel.Controls.Add(this.RXTimeoutHvCBox, 1, 1);
+            this.TSCTRhvRegisterTablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TSCTRhvRegisterTablePanel.Location = new System.Drawing.Point(4, 1714);
+            this.TSCTRhvRegisterTablePanel.Name = "TSCTRhvRegisterTablePanel";
+            this.TSCTRhvRegisterTablePanel.RowCount = 3;
+            this.TSCTRhvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.TSCTRhvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.TSCTRhvRegisterTablePanel.RowStyles.Add(new RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.TSCTRhvRegisterTablePanel.Size = new System.Drawing.Size(955, 83);
+            this.TSCTRhvRegisterTablePanel.TabIndex = 95;
             // 
             // RegLabel20
             // 
@@ -825,7 +825,7 @@ namespace GUI
             // 
             this.label113.Anchor = ((AnchorStyles)((AnchorStyles.Left | AnchorStyles.Right)));
             this.label113.AutoSize = true;
-            this.TSCRThvRegisterTablePanel.SetColumnSpan(this.label113, 2);
+            this.TSCTRhvRegisterTablePanel.SetColumnSpan(this.label113, 2);
             this.label113.Location = new System.Drawing.Point(631, 3);
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(170, 13);
@@ -860,7 +860,7 @@ namespace GUI
             this.TSCTR_HVTxtBox.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
                         | AnchorStyles.Left)
                         | AnchorStyles.Right)));
-            this.TSCRThvRegisterTablePanel.SetColumnSpan(this.TSCTR_HVTxtBox, 8);
+            this.TSCTRhvRegisterTablePanel.SetColumnSpan(this.TSCTR_HVTxtBox, 8);
             this.TSCTR_HVTxtBox.Location = new System.Drawing.Point(103, 61);
             this.TSCTR_HVTxtBox.MaxLength = 8;
             this.TSCTR_HVTxtBox.Name = "TSCTR_HVTxtBox";
@@ -883,7 +883,7 @@ namespace GUI
             // CKOUTHvCBox
             // 
             this.CKOUTHvCBox.Anchor = ((AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right))));
-            this.TSCRThvRegisterTablePanel.SetColumnSpan(this.CKOUTHvCBox, 2);
+            this.TSCTRhvRegisterTablePanel.SetColumnSpan(this.CKOUTHvCBox, 2);
             this.CKOUTHvCBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CKOUTHvCBox.FormattingEnabled = true;
             this.CKOUTHvCBox.Items.AddRange(new object[] {
@@ -964,7 +964,7 @@ namespace GUI
             // 
             this.label117.Anchor = ((AnchorStyles)((AnchorStyles.Left | AnchorStyles.Right)));
             this.label117.AutoSize = true;
-            this.TSCRThvRegisterTablePanel.SetColumnSpan(this.label117, 2);
+            this.TSCTRhvRegisterTablePanel.SetColumnSpan(this.label117, 2);
             this.label117.Location = new System.Drawing.Point(103, 3);
             this.label117.Name = "label117";
             this.label117.Size = new System.Drawing.Size(170, 13);
@@ -975,7 +975,7 @@ namespace GUI
             // RXTimeoutHvCBox
             // 
             this.RXTimeoutHvCBox.Anchor = ((AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right))));
-            this.TSCRThvRegisterTablePanel.SetColumnSpan(this.RXTimeoutHvCBox, 2);
+            this.TSCTRhvRegisterTablePanel.SetColumnSpan(this.RXTimeoutHvCBox, 2);
             this.RXTimeoutHvCBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.RXTimeoutHvCBox.FormattingEnabled = true;
             this.RXTimeoutHvCBox.Items.AddRange(new object[] {

@@ -349,7 +349,7 @@ namespace GUI
                 // two-entry list, bits 2-3 are a four-entry list, and bits 1 and 0 are two-entry
                 // lists. Each list's index equals its field value, so item order in a list must
                 // match the field encoding.
-                byte val = (byte)((RSDERRLvCBox.Checked ? 1 << 7 : 0x00) |
+                byte val = (byte)((RSDERRLvChk.Checked ? 1 << 7 : 0x00) |
                     WDLvCBox.SelectedIndex << 5 |
                     CRCDLvCBox.SelectedIndex << 4 |
                     RSDFRLvCBox.SelectedIndex << 2 |
@@ -360,7 +360,7 @@ namespace GUI
             }
             set
             {
-                RSDERRLvCBox.Checked = GetBit(value, 7) > 0;
+                RSDERRLvChk.Checked = GetBit(value, 7) > 0;
                 WDLvCBox.SelectedIndex = GetBit(value, 5, 2);
                 CRCDLvCBox.SelectedIndex = GetBit(value, 4);
                 RSDFRLvCBox.SelectedIndex = GetBit(value, 2, 2);

@@ -9,17 +9,17 @@ namespace GUI
     private void InitializeWindow()
     {
       // 
-      // scollablePanel
+      // scrollablePanel
       // 
-      this.scollablePanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+      this.scrollablePanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-      this.scollablePanel.AutoScroll = true;
-      this.scollablePanel.Controls.Add(this.RegisterMapTablePanel);
-      this.scollablePanel.Location = new System.Drawing.Point(12, 113);
-      this.scollablePanel.Name = "scollablePanel";
-      this.scollablePanel.Size = new System.Drawing.Size(983, 614);
-      this.scollablePanel.TabIndex = 104;
+      this.scrollablePanel.AutoScroll = true;
+      this.scrollablePanel.Controls.Add(this.RegisterMapTablePanel);
+      this.scrollablePanel.Location = new System.Drawing.Point(12, 113);
+      this.scrollablePanel.Name = "scrollablePanel";
+      this.scrollablePanel.Size = new System.Drawing.Size(983, 614);
+      this.scrollablePanel.TabIndex = 104;
       // 
       // label128
       // 
@@ -237,7 +237,7 @@ namespace GUI
       this.Controls.Add(this.groupBox1);
       this.Controls.Add(this.label128);
       this.Controls.Add(this.CRCErrorLed);
-      this.Controls.Add(this.scollablePanel);
+      this.Controls.Add(this.scrollablePanel);
       this.Controls.Add(this.TestModeChk);
       this.Controls.Add(this.ForceSDChk);
       this.Controls.Add(this.cfgModeChk);
@@ -275,12 +275,12 @@ namespace GUI
       this.DIAG1RegisterTablePanel.PerformLayout();
       this.DIAG2RegisterTablePanel.ResumeLayout(false);
       this.DIAG2RegisterTablePanel.PerformLayout();
-      this.TSCRTlvRegisterTablePanel.ResumeLayout(false);
-      this.TSCRTlvRegisterTablePanel.PerformLayout();
+      this.TSCTRlvRegisterTablePanel.ResumeLayout(false);
+      this.TSCTRlvRegisterTablePanel.PerformLayout();
       this.TRCNTlvRegisterTablePanel.ResumeLayout(false);
       this.TRCNTlvRegisterTablePanel.PerformLayout();
-      this.TSCRTlvatTMRegisterTablePanel.ResumeLayout(false);
-      this.TSCRTlvatTMRegisterTablePanel.PerformLayout();
+      this.TSCTRlvatTMRegisterTablePanel.ResumeLayout(false);
+      this.TSCTRlvatTMRegisterTablePanel.PerformLayout();
       this.TRCNTlvatTMRegisterTablePanel.ResumeLayout(false);
       this.TRCNTlvatTMRegisterTablePanel.PerformLayout();
       this.TRIM1_LVRegisterTablePanel.ResumeLayout(false);
@@ -296,8 +296,8 @@ namespace GUI
       ((System.ComponentModel.ISupportInitialize)(this.FreqPWMOnNum)).EndInit();
       this.COMMRegisterTablePanel.ResumeLayout(false);
       this.COMMRegisterTablePanel.PerformLayout();
-      this.TSCRThvRegisterTablePanel.ResumeLayout(false);
-      this.TSCRThvRegisterTablePanel.PerformLayout();
+      this.TSCTRhvRegisterTablePanel.ResumeLayout(false);
+      this.TSCTRhvRegisterTablePanel.PerformLayout();
       this.TRCNThvRegisterTablePanel.ResumeLayout(false);
       this.TRCNThvRegisterTablePanel.PerformLayout();
       this.TRIM1_HVRegisterTablePanel.ResumeLayout(false);
@@ -310,8 +310,8 @@ namespace GUI
       ((System.ComponentModel.ISupportInitialize)(this.SENSEHvNum)).EndInit();
       this.COMMHVRegisterTablePanel.ResumeLayout(false);
       this.COMMHVRegisterTablePanel.PerformLayout();
-      this.scollablePanel.ResumeLayout(false);
-      this.scollablePanel.PerformLayout();
+      this.scrollablePanel.ResumeLayout(false);
+      this.scrollablePanel.PerformLayout();
       this.groupBox1.ResumeLayout(false);
       this.groupBox1.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.b2Num)).EndInit();

@@ -186,7 +186,7 @@ namespace GUI
         private CheckBox ForceSDChk;
         private Button readAllSTATUSBtn;
         private Button resetAllSTATUSBtn;
-        private TableLayoutPanel TSCRTlvRegisterTablePanel;
+        private TableLayoutPanel TSCTRlvRegisterTablePanel;
         private Label RegLabel12;
         private Button TSCTR_LVRegRDBtn;
         private Button TSCTR_LVRegRSTBtn;
@@ -225,7 +225,7 @@ namespace GUI
         private CheckBox TXDISLvChk;
         private CheckBox RSDFLTLvChk;
         private CheckBox OTPRESLvChk;
-        private TableLayoutPanel TSCRTlvatTMRegisterTablePanel;
+        private TableLayoutPanel TSCTRlvatTMRegisterTablePanel;
         private Label RegLabel14;
         private Button TSCTR_LV_TMRegRDBtn;
         private Button TSCTR_LV_TMRegRSTBtn;
@@ -303,7 +303,7 @@ namespace GUI
         private Label label102;
         private Label label104;
         private Label label105;
-        private CheckBox RSDERRLvCBox;
+        private CheckBox RSDERRLvChk;
         private ComboBox COMFrLvCBox;
         private ComboBox RSDCNTLvCBox;
         private ComboBox RSDFRLvCBox;
@@ -327,7 +327,7 @@ namespace GUI
         private CheckBox SPARE1EnChk;
         private Label label109;
         private Label label110;
-        private TableLayoutPanel TSCRThvRegisterTablePanel;
+        private TableLayoutPanel TSCTRhvRegisterTablePanel;
         private Label RegLabel20;
         private Button TSCTR_HVRegRDBtn;
         private Button TSCTR_HVRegRSTBtn;
@@ -399,7 +399,7 @@ namespace GUI
         private Button TRIM2_LVRegRDBtn;
         private Button TRIM2_LVRegRSTBtn;
         private ComboBox BANKSelHvCBox;
-        private Panel scollablePanel;
+        private Panel scrollablePanel;
         private UIControls.LedIndicator CRCErrorLed;
         private Label label128;
         private CheckBox TestModeChk;
@@ -616,13 +616,13 @@ namespace GUI
                 // The byte is rebuilt from the current lamp states, so it reflects the last value
                 // shown rather than a new reading. For example, the DESAT and TSD lamps lit give
                 // 0x20 | 0x02 = 0x22.
-                byte cfg2Val = (byte)((OVLOHLed.Value ? 0x80 : 0) | (OVLOLLed.Value ? 0x40 : 0) | (DESATLed.Value ? 0x20 : 0)
+                byte status1Val = (byte)((OVLOHLed.Value ? 0x80 : 0) | (OVLOLLed.Value ? 0x40 : 0) | (DESATLed.Value ? 0x20 : 0)
                     | (SENSELed.Value ? 0x10 : 0) | (UVLOHLed.Value ? 0x8 : 0) | (UVLOLLed.Value ? 0x4 : 0)
                     | (TSDLed.Value ? 0x2 : 0) | (TWNLed.Value ? 0x1 : 0));
                 // Getting STATUS1 also overwrites its text box with the rebuilt byte, whether or
                 // not the box has focus.
-                STATUS1TxtBox.Text = Convert.ToString(cfg2Val, 2).PadLeft(8, '0');
-                return cfg2Val;
+                STATUS1TxtBox.Text = Convert.ToString(status1Val, 2).PadLeft(8, '0');
+                return status1Val;
             }
         }
     }

@@ -795,32 +795,32 @@ namespace GUI
                 // cursor showing and may leave a device between StartConfig and StopConfig.
                 this.Cursor = Cursors.WaitCursor;
 
-                bool exeSTP = stepbystepCfgChk.Checked;
+                bool stepByStep = stepbystepCfgChk.Checked;
                 // Each device's writes are bracketed by StartConfig and StopConfig for that
                 // device. Device 1 is always written; device 2 is written only when two chips were
                 // detected.
                 _board.StartConfig(1);
-                if (exeSTP) { MessageBox.Show("StartConfig", "Device 1"); }
+                if (stepByStep) { MessageBox.Show("StartConfig", "Device 1"); }
                 // The write order is CFG1 to CFG5, then DIAG1, DIAG2 and TEST1. This is not the
                 // order ReadConfiguration uses, which reads TEST1 last after the DIAGs.
                 _board.WriteReg(1, (byte)STGAP1AS.CFG1, _devSetup[0].CFG1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG1 = {0:X}", _devSetup[0].CFG1), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register CFG1 = {0:X}", _devSetup[0].CFG1), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG2, _devSetup[0].CFG2);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG2 = {0:X}", _devSetup[0].CFG2), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register CFG2 = {0:X}", _devSetup[0].CFG2), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG3, _devSetup[0].CFG3);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG3 = {0:X}", _devSetup[0].CFG3), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register CFG3 = {0:X}", _devSetup[0].CFG3), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG4, _devSetup[0].CFG4);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG4 = {0:X}", _devSetup[0].CFG4), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register CFG4 = {0:X}", _devSetup[0].CFG4), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.CFG5, _devSetup[0].CFG5);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register CFG5 = {0:X}", _devSetup[0].CFG5), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register CFG5 = {0:X}", _devSetup[0].CFG5), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.DIAG1, _devSetup[0].DIAG1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG1 = {0:X}", _devSetup[0].DIAG1), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register DIAG1 = {0:X}", _devSetup[0].DIAG1), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.DIAG2, _devSetup[0].DIAG2);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register DIAG2 = {0:X}", _devSetup[0].DIAG2), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register DIAG2 = {0:X}", _devSetup[0].DIAG2), "Device 1"); }
                 _board.WriteReg(1, (byte)STGAP1AS.TEST1, _devSetup[0].TEST1);
-                if (exeSTP) { MessageBox.Show(string.Format("Write register TEST1 = {0:X}", _devSetup[0].TEST1), "Device 1"); }
+                if (stepByStep) { MessageBox.Show(string.Format("Write register TEST1 = {0:X}", _devSetup[0].TEST1), "Device 1"); }
                 _board.StopConfig(1);
-                if (exeSTP) { MessageBox.Show("StopConfig", "Device 1"); }
+                if (stepByStep) { MessageBox.Show("StopConfig", "Device 1"); }
 
                 // Device 2 is written with no step-by-step pauses, even when step-by-step is on.
                 if (_dualDev)
@@ -866,53 +866,53 @@ namespace GUI
             {
                 // With only two devices, the other one is always the index that is not selected: 1
                 // gives 2, and 2 gives 1.
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].CRCSPIEn = _devSetup[_selectedDev - 1].CRCSPIEn;
-                _devSetup[dev2 - 1].SDResetFailures = _devSetup[_selectedDev - 1].SDResetFailures;
-                _devSetup[dev2 - 1].ClampEn = _devSetup[_selectedDev - 1].ClampEn;
-                _devSetup[dev2 - 1].DeglitchFilter = _devSetup[_selectedDev - 1].DeglitchFilter;
-                _devSetup[dev2 - 1].DeadTime = _devSetup[_selectedDev - 1].DeadTime;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].CRCSPIEn = _devSetup[_selectedDev - 1].CRCSPIEn;
+                _devSetup[otherDev - 1].SDResetFailures = _devSetup[_selectedDev - 1].SDResetFailures;
+                _devSetup[otherDev - 1].ClampEn = _devSetup[_selectedDev - 1].ClampEn;
+                _devSetup[otherDev - 1].DeglitchFilter = _devSetup[_selectedDev - 1].DeglitchFilter;
+                _devSetup[otherDev - 1].DeadTime = _devSetup[_selectedDev - 1].DeadTime;
             }
         }
         private void twoltoCfgLinkChk_CheckedChanged(object sender, EventArgs e)
         {
             if (twoltoCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].TwoLTOMode = _devSetup[_selectedDev - 1].TwoLTOMode;
-                _devSetup[dev2 - 1].TwoLTOTime = _devSetup[_selectedDev - 1].TwoLTOTime;
-                _devSetup[dev2 - 1].TwoLTOThreshold = _devSetup[_selectedDev - 1].TwoLTOThreshold;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].TwoLTOMode = _devSetup[_selectedDev - 1].TwoLTOMode;
+                _devSetup[otherDev - 1].TwoLTOTime = _devSetup[_selectedDev - 1].TwoLTOTime;
+                _devSetup[otherDev - 1].TwoLTOThreshold = _devSetup[_selectedDev - 1].TwoLTOThreshold;
             }
         }
         private void senseCfgLinkChk_CheckedChanged(object sender, EventArgs e)
         {
             if (senseCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].SENSEEn = _devSetup[_selectedDev - 1].SENSEEn;
-                _devSetup[dev2 - 1].SENSEThreshold = _devSetup[_selectedDev - 1].SENSEThreshold;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].SENSEEn = _devSetup[_selectedDev - 1].SENSEEn;
+                _devSetup[otherDev - 1].SENSEThreshold = _devSetup[_selectedDev - 1].SENSEThreshold;
             }
         }
         private void desatCfgLinkChk_CheckedChanged(object sender, EventArgs e)
         {
             if (desatCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].DESATEn = _devSetup[_selectedDev - 1].DESATEn;
-                _devSetup[dev2 - 1].DESATThreshold = _devSetup[_selectedDev - 1].DESATThreshold;
-                _devSetup[dev2 - 1].DESATCurrent = _devSetup[_selectedDev - 1].DESATCurrent;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].DESATEn = _devSetup[_selectedDev - 1].DESATEn;
+                _devSetup[otherDev - 1].DESATThreshold = _devSetup[_selectedDev - 1].DESATThreshold;
+                _devSetup[otherDev - 1].DESATCurrent = _devSetup[_selectedDev - 1].DESATCurrent;
             }
         }
         private void supplyCfgLinkChk_CheckedChanged(object sender, EventArgs e)
         {
             if (supplyCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].VLOnThreshold = _devSetup[_selectedDev - 1].VLOnThreshold;
-                _devSetup[dev2 - 1].VHOnThreshold = _devSetup[_selectedDev - 1].VHOnThreshold;
-                _devSetup[dev2 - 1].UndervoltageLatched = _devSetup[_selectedDev - 1].UndervoltageLatched;
-                _devSetup[dev2 - 1].VDDUndervoltage = _devSetup[_selectedDev - 1].VDDUndervoltage;
-                _devSetup[dev2 - 1].OvervoltageEn = _devSetup[_selectedDev - 1].OvervoltageEn;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].VLOnThreshold = _devSetup[_selectedDev - 1].VLOnThreshold;
+                _devSetup[otherDev - 1].VHOnThreshold = _devSetup[_selectedDev - 1].VHOnThreshold;
+                _devSetup[otherDev - 1].UndervoltageLatched = _devSetup[_selectedDev - 1].UndervoltageLatched;
+                _devSetup[otherDev - 1].VDDUndervoltage = _devSetup[_selectedDev - 1].VDDUndervoltage;
+                _devSetup[otherDev - 1].OvervoltageEn = _devSetup[_selectedDev - 1].OvervoltageEn;
             }
         }
         /// <summary>
@@ -923,22 +923,22 @@ namespace GUI
         {
             if (diagsCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].Diag2En = _devSetup[_selectedDev - 1].Diag2En;
-                _devSetup[dev2 - 1].DIAG1 = _devSetup[_selectedDev - 1].DIAG1;
-                _devSetup[dev2 - 1].DIAG2 = _devSetup[_selectedDev - 1].DIAG2;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].Diag2En = _devSetup[_selectedDev - 1].Diag2En;
+                _devSetup[otherDev - 1].DIAG1 = _devSetup[_selectedDev - 1].DIAG1;
+                _devSetup[otherDev - 1].DIAG2 = _devSetup[_selectedDev - 1].DIAG2;
             }
         }
         private void testCfgLinkChk_CheckedChanged(object sender, EventArgs e)
         {
             if (testCfgLinkChk.Checked)
             {
-                int dev2 = ((_selectedDev == 1) ? 2 : 1);
-                _devSetup[dev2 - 1].GONCheck = _devSetup[_selectedDev - 1].GONCheck;
-                _devSetup[dev2 - 1].GOFFCheck = _devSetup[_selectedDev - 1].GOFFCheck;
-                _devSetup[dev2 - 1].SENSECompCheck = _devSetup[_selectedDev - 1].SENSECompCheck;
-                _devSetup[dev2 - 1].DESATCompCheck = _devSetup[_selectedDev - 1].DESATCompCheck;
-                _devSetup[dev2 - 1].SENSEResistorCheck = _devSetup[_selectedDev - 1].SENSEResistorCheck;
+                int otherDev = ((_selectedDev == 1) ? 2 : 1);
+                _devSetup[otherDev - 1].GONCheck = _devSetup[_selectedDev - 1].GONCheck;
+                _devSetup[otherDev - 1].GOFFCheck = _devSetup[_selectedDev - 1].GOFFCheck;
+                _devSetup[otherDev - 1].SENSECompCheck = _devSetup[_selectedDev - 1].SENSECompCheck;
+                _devSetup[otherDev - 1].DESATCompCheck = _devSetup[_selectedDev - 1].DESATCompCheck;
+                _devSetup[otherDev - 1].SENSEResistorCheck = _devSetup[_selectedDev - 1].SENSEResistorCheck;
             }
         }
 
