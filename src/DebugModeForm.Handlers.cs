@@ -90,17 +90,17 @@ namespace GUI
         {
 
             #region STANDARD MODE
-            CFG1 = ReadReg(0x0C);
-            CFG2 = ReadReg(0x1D);
-            CFG3 = ReadReg(0x1E);
-            CFG4 = ReadReg(0x1F);
-            CFG5 = ReadReg(0x19);
+            CFG1 = ReadReg((byte)STGAP1AS.CFG1);
+            CFG2 = ReadReg((byte)STGAP1AS.CFG2);
+            CFG3 = ReadReg((byte)STGAP1AS.CFG3);
+            CFG4 = ReadReg((byte)STGAP1AS.CFG4);
+            CFG5 = ReadReg((byte)STGAP1AS.CFG5);
             STATUS1 = ReadReg(0x02);
             STATUS2 = ReadReg(0x01);
             STATUS3 = ReadReg(0x0A);
-            TEST1 = ReadReg(0x11);
-            DIAG1 = ReadReg(0x05);
-            DIAG2 = ReadReg(0x06);
+            TEST1 = ReadReg((byte)STGAP1AS.TEST1);
+            DIAG1 = ReadReg((byte)STGAP1AS.DIAG1);
+            DIAG2 = ReadReg((byte)STGAP1AS.DIAG2);
             #endregion
 
             if (TestModeChk.Checked)
@@ -166,15 +166,15 @@ namespace GUI
 
             // Status registers are not written here; they are cleared only through the separate
             // status reset.
-            WriteReg(0x0C, CFG1);
-            WriteReg(0x1D, CFG2);
-            WriteReg(0x1E, CFG3);
-            WriteReg(0x1F, CFG4);
-            WriteReg(0x19, CFG5);
+            WriteReg((byte)STGAP1AS.CFG1, CFG1);
+            WriteReg((byte)STGAP1AS.CFG2, CFG2);
+            WriteReg((byte)STGAP1AS.CFG3, CFG3);
+            WriteReg((byte)STGAP1AS.CFG4, CFG4);
+            WriteReg((byte)STGAP1AS.CFG5, CFG5);
 
-            WriteReg(0x11, TEST1);
-            WriteReg(0x05, DIAG1);
-            WriteReg(0x06, DIAG2);
+            WriteReg((byte)STGAP1AS.TEST1, TEST1);
+            WriteReg((byte)STGAP1AS.DIAG1, DIAG1);
+            WriteReg((byte)STGAP1AS.DIAG2, DIAG2);
             #endregion
 
             // Test-mode registers are written only while the test-mode box is checked, matching
@@ -212,14 +212,14 @@ namespace GUI
             #region Standard Mode
 
 
-            ResetReg(0x0C);
-            ResetReg(0x1D);
-            ResetReg(0x1E);
-            ResetReg(0x1F);
-            ResetReg(0x19);
-            ResetReg(0x11);
-            ResetReg(0x05);
-            ResetReg(0x06);
+            ResetReg((byte)STGAP1AS.CFG1);
+            ResetReg((byte)STGAP1AS.CFG2);
+            ResetReg((byte)STGAP1AS.CFG3);
+            ResetReg((byte)STGAP1AS.CFG4);
+            ResetReg((byte)STGAP1AS.CFG5);
+            ResetReg((byte)STGAP1AS.TEST1);
+            ResetReg((byte)STGAP1AS.DIAG1);
+            ResetReg((byte)STGAP1AS.DIAG2);
             #endregion
 
             // Test-mode registers are reset under the same check as the read and write paths, so

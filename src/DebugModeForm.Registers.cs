@@ -661,73 +661,73 @@ namespace GUI
         #region Event Handlers
         private void CFG1RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x0C, CFG1);
+            WriteReg((byte)STGAP1AS.CFG1, CFG1);
         }
         private void CFG1RegRDBtn_Click(object sender, EventArgs e)
         {
-            CFG1 = ReadReg(0x0c);
+            CFG1 = ReadReg((byte)STGAP1AS.CFG1);
         }
         private void CFG1RegRSTBtn_Click(object sender, EventArgs e)
         {
             // The register is reset on the device and then read back, so the controls show the
             // value the device actually holds after the reset rather than an assumed default.
-            ResetReg(0x0c);
-            CFG1 = ReadReg(0x0c);
+            ResetReg((byte)STGAP1AS.CFG1);
+            CFG1 = ReadReg((byte)STGAP1AS.CFG1);
         }
 
         private void CFG2RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x1d, CFG2);
+            WriteReg((byte)STGAP1AS.CFG2, CFG2);
         }
         private void CFG2RegRDBtn_Click(object sender, EventArgs e)
         {
-            CFG2 = ReadReg(0x1d);
+            CFG2 = ReadReg((byte)STGAP1AS.CFG2);
         }
         private void CFG2RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x1d);
-            CFG2 = ReadReg(0x1d);
+            ResetReg((byte)STGAP1AS.CFG2);
+            CFG2 = ReadReg((byte)STGAP1AS.CFG2);
         }
         private void CFG3RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x1e, CFG3);
+            WriteReg((byte)STGAP1AS.CFG3, CFG3);
         }
         private void CFG3RegRDBtn_Click(object sender, EventArgs e)
         {
-            CFG3 = ReadReg(0x1e);
+            CFG3 = ReadReg((byte)STGAP1AS.CFG3);
         }
         private void CFG3RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x1e);
-            CFG3 = ReadReg(0x1e);
+            ResetReg((byte)STGAP1AS.CFG3);
+            CFG3 = ReadReg((byte)STGAP1AS.CFG3);
         }
 
         private void CFG4RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x1f, CFG4);
+            WriteReg((byte)STGAP1AS.CFG4, CFG4);
         }
         private void CFG4RegRDBtn_Click(object sender, EventArgs e)
         {
-            CFG4 = ReadReg(0x1f);
+            CFG4 = ReadReg((byte)STGAP1AS.CFG4);
         }
         private void CFG4RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x1f);
-            CFG4 = ReadReg(0x1f);
+            ResetReg((byte)STGAP1AS.CFG4);
+            CFG4 = ReadReg((byte)STGAP1AS.CFG4);
         }
 
         private void CFG5RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x19, CFG5);
+            WriteReg((byte)STGAP1AS.CFG5, CFG5);
         }
         private void CFG5RegRDBtn_Click(object sender, EventArgs e)
         {
-            CFG5 = ReadReg(0x19);
+            CFG5 = ReadReg((byte)STGAP1AS.CFG5);
         }
         private void CFG5RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x19);
-            CFG5 = ReadReg(0x19);
+            ResetReg((byte)STGAP1AS.CFG5);
+            CFG5 = ReadReg((byte)STGAP1AS.CFG5);
         }
 
         private void STATUS1RegWRBtn_Click(object sender, EventArgs e)
@@ -774,43 +774,43 @@ namespace GUI
 
         private void TESTRegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x11, TEST1);
+            WriteReg((byte)STGAP1AS.TEST1, TEST1);
         }
         private void TESTRegRDBtn_Click(object sender, EventArgs e)
         {
-            TEST1 = ReadReg(0x11);
+            TEST1 = ReadReg((byte)STGAP1AS.TEST1);
         }
         private void TESTRegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x11);
-            TEST1 = ReadReg(0x11);
+            ResetReg((byte)STGAP1AS.TEST1);
+            TEST1 = ReadReg((byte)STGAP1AS.TEST1);
         }
 
         private void DIAG1RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x05, DIAG1);
+            WriteReg((byte)STGAP1AS.DIAG1, DIAG1);
         }
         private void DIAG1RegRDBtn_Click(object sender, EventArgs e)
         {
-            DIAG1 = ReadReg(0x05);
+            DIAG1 = ReadReg((byte)STGAP1AS.DIAG1);
         }
         private void DIAG1RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x05);
-            DIAG1 = ReadReg(0x05);
+            ResetReg((byte)STGAP1AS.DIAG1);
+            DIAG1 = ReadReg((byte)STGAP1AS.DIAG1);
         }
         private void DIAG2RegWRBtn_Click(object sender, EventArgs e)
         {
-            WriteReg(0x06, DIAG2);
+            WriteReg((byte)STGAP1AS.DIAG2, DIAG2);
         }
         private void DIAG2RegRDBtn_Click(object sender, EventArgs e)
         {
-            DIAG2 = ReadReg(0x06);
+            DIAG2 = ReadReg((byte)STGAP1AS.DIAG2);
         }
         private void DIAG2RegRSTBtn_Click(object sender, EventArgs e)
         {
-            ResetReg(0x06);
-            DIAG2 = ReadReg(0x06);
+            ResetReg((byte)STGAP1AS.DIAG2);
+            DIAG2 = ReadReg((byte)STGAP1AS.DIAG2);
         }
 
         private void TSCTR_LVRegWRBtn_Click(object sender, EventArgs e)
